@@ -1,0 +1,3 @@
+#!/usr/bin/env python3
+# Stand-in for EasyWindowsTool Fixer, which this loader starts and which is not part of this project.
+print("EasyWindowsTool Fixer started")
